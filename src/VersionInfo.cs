@@ -1,3 +1,10 @@
+using System.Reflection;
+using ClassExtensionProject;
+
+[assembly: AssemblyVersion(VersionInfo.AssemblyVersion)]
+[assembly: AssemblyFileVersion(VersionInfo.AssemblyFileVersion)]
+[assembly: AssemblyInformationalVersion(VersionInfo.AssemblyInformationalVersion)]
+
 namespace ClassExtensionProject
 {
     internal class VersionInfo
