@@ -8,7 +8,7 @@ namespace ClassExtensionProject {
 			// wraps the body and throws here.
 			var me = expr.Body as MemberExpression;
 			if (ReferenceEquals(null, me)) {
-				throw new System.InvalidOperationException("Wyrażenie powinno prowadzić do właściwości");
+				throw new InvalidOperationException("Wyrażenie powinno prowadzić do właściwości");
 			}
 			return me.Member.Name;
 		}
